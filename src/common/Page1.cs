@@ -505,7 +505,7 @@ namespace Lormebex.Ciaza
 
 		private void checkDateAndCorrectFutureDate( DateTimePicker datePicker ) {
 			bool badData = true;
-			while ( datePicker.Value > Opis.DataBadania.Value ) {
+			while ( datePicker.Value.Date > Opis.DataBadania.Value.Date ) {
 				badData = false;
 				datePicker.Value = datePicker.Value.AddYears( -1 ).Date;
 			}
