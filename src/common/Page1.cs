@@ -335,11 +335,11 @@ namespace Lormebex.Ciaza
 
 			
 			System.DateTime now = Opis.DataBadania.Value;
-			System.DateTime now2 = now.AddHours(-Opis.DataBadania.Value.Hour+1);
+			System.DateTime now2 = now.Date;
 			System.DateTime miesiaczka = OstatniaMiesiaczka.Value;
-			System.DateTime miesiaczka2 = miesiaczka.AddHours(-OstatniaMiesiaczka.Value.Hour+1);
+			System.DateTime miesiaczka2 = miesiaczka.Date;
 
-			System.DateTime transfer = DataTransferu.Value; 
+			System.DateTime transfer = DataTransferu.Value.Date; 
 			transfer = transfer.AddDays(-14);
 			
 			System.TimeSpan diff = new TimeSpan(1,0,0);

@@ -31,7 +31,14 @@ namespace Lormebex.Tests
 			Assert.Equal("10 + 3", page.WiekCiazowy.Text);
 			Assert.Equal(D.AddDays(-64 + 280).ToString("yyyy/MM/dd"), page.NaegelTermin.Text);
 
+			// pora dnia nie ujmuje dnia wieku
+			page.Opis.DataBadania.Value = D.AddHours(9);
+			page.DataTransferu.Value = D.AddDays(-50).AddHours(20);
+			Assert.Equal("9 + 1", page.WiekCiazowy.Text);
 			page.radioButtonMiesiaczka.Checked = true;
+			page.OstatniaMiesiaczka.Value = D.AddDays(-70).AddHours(2).AddMinutes(30);
+			Assert.Equal("10 + 0", page.WiekCiazowy.Text);
+
 			page.DataNieznana.Checked = true;
 			Assert.Equal("", page.WiekCiazowy.Text);
 			Assert.Equal("", page.NaegelTermin.Text);
