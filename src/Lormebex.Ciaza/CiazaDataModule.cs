@@ -42,17 +42,17 @@ namespace Lormebex.Ciaza
             base.GetData(control);
             if (control is Page1)
             {
-                var ptsi = (Page1)control;
-                if (ptsi.DataNieznana.Checked)
+                var page = (Page1)control;
+                if (page.DataNieznana.Checked)
                     this[OM_KEY] = UnknownDate;
                 else
-                    this[OM_KEY] = ptsi.OstatniaMiesiaczka.Value;
-                this[WIEK_CIAZOWY_KEY] = ptsi.WiekCiazowy.Text;
-                this[NUMER_CIAZY] = (int)ptsi.CiazaNumer.Value;
-                this[NUMER_PORODU] = (int)ptsi.PorodNumer.Value;
-                this[NAEGEL_TERMIN] = ptsi.NaegelTermin.Text;
-                this[TRANSFER_DATA] = ptsi.DataTransferu.Value;
-                this[BADANIE2_RADIO] = GetRadioData(ptsi);
+                    this[OM_KEY] = page.OstatniaMiesiaczka.Value;
+                this[WIEK_CIAZOWY_KEY] = page.WiekCiazowy.Text;
+                this[NUMER_CIAZY] = (int)page.CiazaNumer.Value;
+                this[NUMER_PORODU] = (int)page.PorodNumer.Value;
+                this[NAEGEL_TERMIN] = page.NaegelTermin.Text;
+                this[TRANSFER_DATA] = page.DataTransferu.Value;
+                this[BADANIE2_RADIO] = GetRadioData(page);
             }
 		}
 		public override void SetData (Control control)
@@ -60,19 +60,19 @@ namespace Lormebex.Ciaza
             base.SetData(control);
 			if (control is Page1)
 			{
-				Page1 ptsi = (Page1)control;
+				Page1 page = (Page1)control;
 				if (GetDateTime(OM_KEY).Equals(UnknownDate))
-					ptsi.DataNieznana.Checked = true;
+					page.DataNieznana.Checked = true;
 				else
-					ptsi.OstatniaMiesiaczka.Value = GetDateTime(OM_KEY);
+					page.OstatniaMiesiaczka.Value = GetDateTime(OM_KEY);
 
-				ptsi.WiekCiazowy.Text= GetString(WIEK_CIAZOWY_KEY);
-                ptsi.CiazaNumer.Value = GetInt(NUMER_CIAZY); 
-                ptsi.PorodNumer.Value = GetInt(NUMER_PORODU);
-                ptsi.NaegelTermin.Text = GetString(NAEGEL_TERMIN);
-                ptsi.DataTransferu.Value = GetDateTime(TRANSFER_DATA);
-                (ptsi.checkBoxCiazaMnoga).Checked = IsCiazaMnoga();
-				SetRadioData(BADANIE2_RADIO ,ptsi);
+				page.WiekCiazowy.Text= GetString(WIEK_CIAZOWY_KEY);
+                page.CiazaNumer.Value = GetInt(NUMER_CIAZY); 
+                page.PorodNumer.Value = GetInt(NUMER_PORODU);
+                page.NaegelTermin.Text = GetString(NAEGEL_TERMIN);
+                page.DataTransferu.Value = GetDateTime(TRANSFER_DATA);
+                (page.checkBoxCiazaMnoga).Checked = IsCiazaMnoga();
+				SetRadioData(BADANIE2_RADIO ,page);
 			}
 		}
 		public override Render FillRender (Render render)

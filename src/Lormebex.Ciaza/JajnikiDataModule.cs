@@ -109,18 +109,16 @@ namespace Lormebex.Ciaza
 		{
 			if (control is Jajniki) 
 			{
-				Jajniki control2 = (Jajniki)control;
+				Jajniki ctrl = (Jajniki)control;
 
-				this[PRAWY_INNE_KEY] = control2.PInne.Text;
-				this[PRAWY_WIELKOSC_X_KEY] = control2.PJajnikWielkoscX.DoubleValue;
-				this[PRAWY_WIELKOSC_Y_KEY] = control2.PJajnikWielkoscY.DoubleValue;
-				this[LEWY_INNE_KEY] = control2.LInne.Text;
-				this[LEWY_WIELKOSC_X_KEY] = control2.LJajnikWielkoscX.DoubleValue;
-				this[LEWY_WIELKOSC_Y_KEY] = control2.LJajnikWielkoscY.DoubleValue;
-				this[L_ECHOSTRUKT_KEY] = control2.LEchoStruktCheck.Checked;
-				this[P_ECHOSTRUKT_KEY] = control2.PEchoStruktCheck.Checked;
-
-				Jajniki ctrl = control2;
+				this[PRAWY_INNE_KEY] = ctrl.PInne.Text;
+				this[PRAWY_WIELKOSC_X_KEY] = ctrl.PJajnikWielkoscX.DoubleValue;
+				this[PRAWY_WIELKOSC_Y_KEY] = ctrl.PJajnikWielkoscY.DoubleValue;
+				this[LEWY_INNE_KEY] = ctrl.LInne.Text;
+				this[LEWY_WIELKOSC_X_KEY] = ctrl.LJajnikWielkoscX.DoubleValue;
+				this[LEWY_WIELKOSC_Y_KEY] = ctrl.LJajnikWielkoscY.DoubleValue;
+				this[L_ECHOSTRUKT_KEY] = ctrl.LEchoStruktCheck.Checked;
+				this[P_ECHOSTRUKT_KEY] = ctrl.PEchoStruktCheck.Checked;
 
 				this[POZAMACICZ_OB_KEYL] = ctrl.PozamacicznaCheckL.Checked;
 				this[DOCZESNOWY_OB_KEYL] = ctrl.DoczesnowyCheckL.Checked;
@@ -164,18 +162,16 @@ namespace Lormebex.Ciaza
 		{
 			if (control is Jajniki) 
 			{
-				Jajniki control2 = (Jajniki)control;
+				Jajniki ctrl = (Jajniki)control;
 
-				control2.PInne.Text = GetString(PRAWY_INNE_KEY);
-				control2.PJajnikWielkoscX.Text = GetDouble(PRAWY_WIELKOSC_X_KEY).ToString(INV);
-				control2.PJajnikWielkoscY.Text = GetDouble(PRAWY_WIELKOSC_Y_KEY).ToString(INV);
-				control2.LInne.Text = GetString(LEWY_INNE_KEY);
-				control2.LJajnikWielkoscX.Text = GetDouble(LEWY_WIELKOSC_X_KEY).ToString(INV);
-				control2.LJajnikWielkoscY.Text = GetDouble(LEWY_WIELKOSC_Y_KEY).ToString(INV);
-				control2.LEchoStruktCheck.Checked = GetBool(L_ECHOSTRUKT_KEY);
-				control2.PEchoStruktCheck.Checked = GetBool(P_ECHOSTRUKT_KEY);
-
-				Jajniki ctrl = control2;
+				ctrl.PInne.Text = GetString(PRAWY_INNE_KEY);
+				ctrl.PJajnikWielkoscX.Text = GetDouble(PRAWY_WIELKOSC_X_KEY).ToString(INV);
+				ctrl.PJajnikWielkoscY.Text = GetDouble(PRAWY_WIELKOSC_Y_KEY).ToString(INV);
+				ctrl.LInne.Text = GetString(LEWY_INNE_KEY);
+				ctrl.LJajnikWielkoscX.Text = GetDouble(LEWY_WIELKOSC_X_KEY).ToString(INV);
+				ctrl.LJajnikWielkoscY.Text = GetDouble(LEWY_WIELKOSC_Y_KEY).ToString(INV);
+				ctrl.LEchoStruktCheck.Checked = GetBool(L_ECHOSTRUKT_KEY);
+				ctrl.PEchoStruktCheck.Checked = GetBool(P_ECHOSTRUKT_KEY);
 
 				ctrl.PozamacicznaCheckP.Checked = GetBool(POZAMACICZ_OB_KEYP);
 				ctrl.DoczesnowyCheckP.Checked = GetBool(DOCZESNOWY_OB_KEYP);

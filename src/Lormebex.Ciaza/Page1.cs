@@ -248,7 +248,7 @@ namespace Lormebex.Ciaza
 			this.checkBoxCiazaMnoga.Size = new System.Drawing.Size(104, 19);
 			this.checkBoxCiazaMnoga.TabIndex = 5;
 			this.checkBoxCiazaMnoga.Text = "ciąża mnoga";
-			this.checkBoxCiazaMnoga.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+			this.checkBoxCiazaMnoga.CheckedChanged += new System.EventHandler(this.checkBoxCiazaMnoga_CheckedChanged);
 			// 
 			// label5
 			// 
@@ -409,8 +409,8 @@ namespace Lormebex.Ciaza
 
 		private void CiazaNumer_ValueChanged(object sender, System.EventArgs e)
 		{
-			int percent = (int)CiazaNumer.Value - 1;
-			if(percent == 0)
+			int poprzednieCiaze = (int)CiazaNumer.Value - 1;
+			if(poprzednieCiaze == 0)
 			{
 				PorodNumer.Enabled = false;
 				label5.Enabled = false;
@@ -423,7 +423,7 @@ namespace Lormebex.Ciaza
 			{
 				PorodNumer.Enabled = true;
 				label5.Enabled = true;
-				PorodNumer.Maximum = (decimal) percent;
+				PorodNumer.Maximum = (decimal) poprzednieCiaze;
 			}
 			if(CiazaNumerChanged != null)
 				CiazaNumerChanged(this);
@@ -489,7 +489,7 @@ namespace Lormebex.Ciaza
 		}
 		#endregion
 
-		private void checkBox1_CheckedChanged(object sender, System.EventArgs e) {
+		private void checkBoxCiazaMnoga_CheckedChanged(object sender, System.EventArgs e) {
 			if ( PlodIloscChanged != null )
 				PlodIloscChanged( this );
 		}
@@ -504,12 +504,12 @@ namespace Lormebex.Ciaza
 		}
 
 		private void checkDateAndCorrectFutureDate( DateTimePicker datePicker ) {
-			bool badData = true;
+			bool goodData = true;
 			while ( datePicker.Value.Date > Opis.DataBadania.Value.Date ) {
-				badData = false;
+				goodData = false;
 				datePicker.Value = datePicker.Value.AddYears( -1 ).Date;
 			}
-			if ( !badData )
+			if ( !goodData )
 				MessageBox.Show( "Ustawiona data była datą z przyszłości. Rok został ustawiony na datę przeszłą", "Zmieniono datę" );
 		}
 
