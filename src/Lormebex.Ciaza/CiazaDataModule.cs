@@ -71,7 +71,7 @@ namespace Lormebex.Ciaza
                 page.PorodNumer.Value = GetInt(NUMER_PORODU);
                 page.NaegelTermin.Text = GetString(NAEGEL_TERMIN);
                 page.DataTransferu.Value = GetDateTime(TRANSFER_DATA);
-                (page.checkBoxCiazaMnoga).Checked = IsCiazaMnoga();
+                page.checkBoxCiazaMnoga.Checked = IsCiazaMnoga();
 				SetRadioData(BADANIE2_RADIO ,page);
 			}
 		}

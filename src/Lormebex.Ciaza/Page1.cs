@@ -334,18 +334,16 @@ namespace Lormebex.Ciaza
 			}
 
 			
-			System.DateTime now = Opis.DataBadania.Value;
-			System.DateTime now2 = now.Date;
-			System.DateTime miesiaczka = OstatniaMiesiaczka.Value;
-			System.DateTime miesiaczka2 = miesiaczka.Date;
+			System.DateTime now = Opis.DataBadania.Value.Date;
+			System.DateTime miesiaczka = OstatniaMiesiaczka.Value.Date;
 
 			System.DateTime transfer = DataTransferu.Value.Date; 
 			transfer = transfer.AddDays(-14);
 			
-			System.TimeSpan diff = new TimeSpan(1,0,0);
+			System.TimeSpan diff;
 			if(radioButtonMiesiaczka.Checked)
 			{
-				diff = now2.Subtract(miesiaczka2);
+				diff = now.Subtract(miesiaczka);
 				int dni = diff.Days;
 				if(dni >= 0)
 				{
@@ -361,7 +359,7 @@ namespace Lormebex.Ciaza
 			}
 			else
 			{
-				diff = now2.Subtract(transfer);
+				diff = now.Subtract(transfer);
 				int dni = diff.Days;
 				if(dni >= 0)
 				{
@@ -395,7 +393,7 @@ namespace Lormebex.Ciaza
 			}
 			else
 			{
-				targetDate = (DataTransferu.Value).AddDays(-14);
+				targetDate = DataTransferu.Value.AddDays(-14);
 			}
 			System.DateTime ciaza = targetDate.AddDays(280);
 			NaegelTermin.Text = ciaza.ToString("yyyy/MM/dd");
@@ -423,7 +421,7 @@ namespace Lormebex.Ciaza
 			{
 				PorodNumer.Enabled = true;
 				label5.Enabled = true;
-				PorodNumer.Maximum = (decimal) poprzednieCiaze;
+				PorodNumer.Maximum = poprzednieCiaze;
 			}
 			if(CiazaNumerChanged != null)
 				CiazaNumerChanged(this);
@@ -431,9 +429,7 @@ namespace Lormebex.Ciaza
 
 		private void Opis_DataBadaniaChanged(Opis opis)
 		{ 
-			Page1 p = this;
-			if(p != null)
-				p.DataBadania_ValueChanged(this,null);
+			DataBadania_ValueChanged(this,null);
 		}
 
 		#endregion
